@@ -71,6 +71,7 @@ namespace AttacmentsTreeView
             string txtFolderName = txtName.Text;
             // With "Docs" typed this gives "D:\Attachments\New folder\Docs".
             string PathFinal = Path.Combine(NewPath, txtFolderName);
+            SelectedPath.Text = PathFinal;
         }
 
     }
